@@ -27,10 +27,10 @@ public class MenuView : ViewMono<MenuViewPresenter>
 
 public class MenuViewPresenter : ViewPresenterMono<MenuViewPresenter, MenuView>
 {
-    protected override void Execute(string vv, object o)
+    protected override void Execute(string eventName, object data)
     {
-        ShowTipMessage(vv);
-        if (vv == MenuViewEvent.Play.ToString())
+        ShowTipMessage(eventName);
+        if (eventName == MenuViewEvent.Play.ToString())
         {
             HidePanel();
         }

@@ -16,7 +16,7 @@ public class ViewPresenterMono<Mediator, View> : SingleMono<Mediator> where Medi
         ViewComponent = GetComponent<View>();
         InitPanel();
     }
-    protected virtual void Execute(string vv, object o) { }
+    protected virtual void Execute(string eventName, object data) { }
 
     protected virtual void InitPanel()
     {

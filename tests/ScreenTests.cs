@@ -11,10 +11,10 @@ public class TestPresenter : ViewPresenterMono<TestPresenter, TestView>
     public string LastEvent;
     public object LastData;
 
-    protected override void Execute(string vv, object o)
+    protected override void Execute(string eventName, object data)
     {
-        LastEvent = vv;
-        LastData = o;
+        LastEvent = eventName;
+        LastData = data;
     }
 }
 
